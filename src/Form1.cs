@@ -706,11 +706,8 @@ namespace Gta_Sa_Gangcars
                 {
                     save();
                     ischanged = false;
-                    Application.Exit();
                 }
             }
-            else
-            Application.Exit();
         }
         protected override void Dispose(bool disposing)
         {
