@@ -223,7 +223,7 @@ namespace Gta_Sa_Gangcars
                 servants.AddRange(splitted[0].Split(Convert.ToChar(",")));
                 servants.TrimToSize();
             }
-            if (line.IndexOf("# POPCYCLE_GROUP_AIRCREW") != -1)
+            if (line.IndexOf("# POPCYCLE_GROUP_AIRCREW") != -1 && line.IndexOf("# POPCYCLE_GROUP_AIRCREW_RUNWAY") == -1)
             {
                 splitted = line.Split(Convert.ToChar("#"));
                 aircrew.AddRange(splitted[0].Split(Convert.ToChar(",")));
