@@ -313,9 +313,7 @@ namespace Gta_Sa_Gangcars
                 cht_fst.AddRange(splitted[0].Split(Convert.ToChar(",")));
                 cht_fst.TrimToSize();
             }
-            // This tag alone includes the tab in front of '#'. A ninja line only matches when a
-            // tab directly precedes the '#'.
-            if (line.IndexOf("\t# Cheat3 (ninja)") != -1)
+            if (line.IndexOf("# Cheat3 (ninja)") != -1)
             {
                 splitted = line.Split(Convert.ToChar("#"));
                 cht_ninja.AddRange(splitted[0].Split(Convert.ToChar(",")));
@@ -359,6 +357,7 @@ namespace Gta_Sa_Gangcars
                 aztecas[aztecas.Count - 1] = aztecas[aztecas.Count - 1].ToString().Trim();
                 cht_shit[cht_shit.Count - 1] = cht_shit[cht_shit.Count - 1].ToString().Trim();
                 cht_fst[cht_fst.Count - 1] = cht_fst[cht_fst.Count - 1].ToString().Trim();
+                cht_ninja[cht_ninja.Count - 1] = cht_ninja[cht_ninja.Count - 1].ToString().Trim();
                 cht_funhouse[cht_funhouse.Count - 1] = cht_funhouse[cht_funhouse.Count - 1].ToString().Trim();
             }
         }
