@@ -327,37 +327,38 @@ namespace Gta_Sa_Gangcars
 
                 // The funhouse line is the only place the last entry of each group gets trimmed.
                 // So the trim assumes every other group line has already been read, and the
-                // whitespace before its '#' is still attached to its last entry. Example:
+                // whitespace before its '#' is still attached to its last entry. A group whose line
+                // is missing, as save() leaves it once the group is empty, is skipped. Example:
                 // "admiral, bobcat,clover   # POPCYCLE_GROUP_WORKERS" loads as "admiral", "
                 // bobcat", "clover   ", and this step turns the last one into "clover". save()
                 // writes entries back verbatim, so without this the padding would build up before
                 // each tag on every save.
-                workers[workers.Count - 1] = workers[workers.Count - 1].ToString().Trim();
-                business[business.Count - 1] = business[business.Count - 1].ToString().Trim();
-                clubbers[clubbers.Count - 1] = clubbers[clubbers.Count - 1].ToString().Trim();
-                farmers[farmers.Count - 1] = farmers[farmers.Count - 1].ToString().Trim();
-                beachfolk[beachfolk.Count - 1] = beachfolk[beachfolk.Count - 1].ToString().Trim();
-                parkfolk[parkfolk.Count - 1] = parkfolk[parkfolk.Count - 1].ToString().Trim();
-                criminals[criminals.Count-1]=criminals[criminals.Count-1].ToString().Trim();
-                golfers[golfers.Count - 1] = golfers[golfers.Count - 1].ToString().Trim();
-                servants[servants.Count - 1] = servants[servants.Count - 1].ToString().Trim();
-                aircrew[aircrew.Count - 1] = aircrew[aircrew.Count - 1].ToString().Trim();
-                entertainers[entertainers.Count - 1] = entertainers[entertainers.Count - 1].ToString().Trim();
-                townfact[townfact.Count - 1] = townfact[townfact.Count - 1].ToString().Trim();
-                desertfolk[desertfolk.Count - 1] = desertfolk[desertfolk.Count - 1].ToString().Trim();
-                aircrunwy[aircrunwy.Count - 1] = aircrunwy[aircrunwy.Count - 1].ToString().Trim();
-                ballas[ballas.Count - 1] = ballas[ballas.Count - 1].ToString().Trim();
-                grove[grove.Count - 1] = grove[grove.Count - 1].ToString().Trim();
-                vagos[vagos.Count - 1] = vagos[vagos.Count - 1].ToString().Trim();
-                rifa[rifa.Count - 1] = rifa[rifa.Count - 1].ToString().Trim();
-                danang[danang.Count - 1] = danang[danang.Count - 1].ToString().Trim();
-                italmaf[italmaf.Count - 1] = italmaf[italmaf.Count - 1].ToString().Trim();
+                if (workers.Count > 0) workers[workers.Count - 1] = workers[workers.Count - 1].ToString().Trim();
+                if (business.Count > 0) business[business.Count - 1] = business[business.Count - 1].ToString().Trim();
+                if (clubbers.Count > 0) clubbers[clubbers.Count - 1] = clubbers[clubbers.Count - 1].ToString().Trim();
+                if (farmers.Count > 0) farmers[farmers.Count - 1] = farmers[farmers.Count - 1].ToString().Trim();
+                if (beachfolk.Count > 0) beachfolk[beachfolk.Count - 1] = beachfolk[beachfolk.Count - 1].ToString().Trim();
+                if (parkfolk.Count > 0) parkfolk[parkfolk.Count - 1] = parkfolk[parkfolk.Count - 1].ToString().Trim();
+                if (criminals.Count > 0) criminals[criminals.Count-1]=criminals[criminals.Count-1].ToString().Trim();
+                if (golfers.Count > 0) golfers[golfers.Count - 1] = golfers[golfers.Count - 1].ToString().Trim();
+                if (servants.Count > 0) servants[servants.Count - 1] = servants[servants.Count - 1].ToString().Trim();
+                if (aircrew.Count > 0) aircrew[aircrew.Count - 1] = aircrew[aircrew.Count - 1].ToString().Trim();
+                if (entertainers.Count > 0) entertainers[entertainers.Count - 1] = entertainers[entertainers.Count - 1].ToString().Trim();
+                if (townfact.Count > 0) townfact[townfact.Count - 1] = townfact[townfact.Count - 1].ToString().Trim();
+                if (desertfolk.Count > 0) desertfolk[desertfolk.Count - 1] = desertfolk[desertfolk.Count - 1].ToString().Trim();
+                if (aircrunwy.Count > 0) aircrunwy[aircrunwy.Count - 1] = aircrunwy[aircrunwy.Count - 1].ToString().Trim();
+                if (ballas.Count > 0) ballas[ballas.Count - 1] = ballas[ballas.Count - 1].ToString().Trim();
+                if (grove.Count > 0) grove[grove.Count - 1] = grove[grove.Count - 1].ToString().Trim();
+                if (vagos.Count > 0) vagos[vagos.Count - 1] = vagos[vagos.Count - 1].ToString().Trim();
+                if (rifa.Count > 0) rifa[rifa.Count - 1] = rifa[rifa.Count - 1].ToString().Trim();
+                if (danang.Count > 0) danang[danang.Count - 1] = danang[danang.Count - 1].ToString().Trim();
+                if (italmaf.Count > 0) italmaf[italmaf.Count - 1] = italmaf[italmaf.Count - 1].ToString().Trim();
 
-                triads[triads.Count - 1] = triads[triads.Count - 1].ToString().Trim();
-                aztecas[aztecas.Count - 1] = aztecas[aztecas.Count - 1].ToString().Trim();
-                cht_shit[cht_shit.Count - 1] = cht_shit[cht_shit.Count - 1].ToString().Trim();
-                cht_fst[cht_fst.Count - 1] = cht_fst[cht_fst.Count - 1].ToString().Trim();
-                cht_ninja[cht_ninja.Count - 1] = cht_ninja[cht_ninja.Count - 1].ToString().Trim();
+                if (triads.Count > 0) triads[triads.Count - 1] = triads[triads.Count - 1].ToString().Trim();
+                if (aztecas.Count > 0) aztecas[aztecas.Count - 1] = aztecas[aztecas.Count - 1].ToString().Trim();
+                if (cht_shit.Count > 0) cht_shit[cht_shit.Count - 1] = cht_shit[cht_shit.Count - 1].ToString().Trim();
+                if (cht_fst.Count > 0) cht_fst[cht_fst.Count - 1] = cht_fst[cht_fst.Count - 1].ToString().Trim();
+                if (cht_ninja.Count > 0) cht_ninja[cht_ninja.Count - 1] = cht_ninja[cht_ninja.Count - 1].ToString().Trim();
                 cht_funhouse[cht_funhouse.Count - 1] = cht_funhouse[cht_funhouse.Count - 1].ToString().Trim();
             }
         }

@@ -114,7 +114,7 @@ namespace Gta_Sa_Gangcars.Tests
         }
 
         [Fact]
-        public void DeleteRemovesTheSelectedVehicleAndSelectsTheNextOne()
+        public void DeleteRemovesTheSelectedVehicleSelectsTheNextOneAndAnEmptiedGroupLoadsEmpty()
         {
             OnOwnThread(() =>
             {
@@ -128,9 +128,19 @@ namespace Gta_Sa_Gangcars.Tests
                 list.SelectedIndex = 4;
                 Field<Button>(form, "delcar").PerformClick();
                 Assert.Equal(-1, list.SelectedIndex);
+                Choose(form, 9);
+                list.SelectedIndex = 0;
+                for (int left = 3; left > 0; left--)
+                    Field<Button>(form, "delcar").PerformClick();
                 Click(form, "saveToolStripMenuItem");
+                Assert.Contains("\nbobcat, pony, walton, mule          # POPCYCLE_GROUP_WORKERS\r\n", File.ReadAllText(file));
+                Form1 reloaded = Start();
+                Assert.Empty(Choose(reloaded, 9));
+                Click(reloaded, "saveToolStripMenuItem");
+                string saved = File.ReadAllText(file);
+                Click(Start(), "saveToolStripMenuItem");
+                Assert.Equal(saved, File.ReadAllText(file));
             });
-            Assert.Contains("\nbobcat, pony, walton, mule          # POPCYCLE_GROUP_WORKERS\r\n", File.ReadAllText(file));
         }
 
         [Fact]
