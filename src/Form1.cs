@@ -112,12 +112,17 @@ namespace Gta_Sa_Gangcars
             fs = new System.IO.FileStream(filepath, System.IO.FileMode.Open, System.IO.FileAccess.Read);
             this.sr = new System.IO.StreamReader(fs);
             String line1;
-            // line counts the lines read.
-            while ((line1 = sr.ReadLine()) != null)
-            { this.line++; get_group(line1); }
-
-            fs.Close();
-            sr.Close();
+            try
+            {
+                // line counts the lines read.
+                while ((line1 = sr.ReadLine()) != null)
+                { this.line++; get_group(line1); }
+            }
+            finally
+            {
+                fs.Close();
+                sr.Close();
+            }
             
         }
         /// <summary>
