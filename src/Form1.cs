@@ -625,44 +625,44 @@ namespace Gta_Sa_Gangcars
         {
             // Starts from the head box text. That text goes into the file unchanged, ahead of the
             // first group line.
-            string zatenvar = this.head.Text;
+            string content = this.head.Text;
             int i;
-            for (i=0 ; i < workers.Count; i++) { zatenvar += workers[i].ToString(); if (i != workers.Count - 1) zatenvar += ","; if (i == workers.Count - 1) { zatenvar += "          # POPCYCLE_GROUP_WORKERS\r\n"; } }
-            for (i = 0; i < business.Count; i++) { zatenvar += business[i].ToString(); if (i != business.Count - 1) zatenvar += ","; if (i == business.Count - 1) { zatenvar += "          # POPCYCLE_GROUP_BUSINESS\r\n"; } }
-            for (i = 0; i < clubbers.Count; i++) { zatenvar += clubbers[i].ToString(); if (i != clubbers.Count - 1) zatenvar += ","; if (i == clubbers.Count - 1) { zatenvar += "          # POPCYCLE_GROUP_CLUBBERS\r\n"; } }
-            for (i = 0; i < farmers.Count; i++) { zatenvar += farmers[i].ToString(); if (i != farmers.Count - 1) zatenvar += ","; if (i == farmers.Count - 1) { zatenvar += "          # POPCYCLE_GROUP_FARMERS\r\n"; } }
-            for (i = 0; i < beachfolk.Count; i++) { zatenvar += beachfolk[i].ToString(); if (i != beachfolk.Count - 1) zatenvar += ","; if (i == beachfolk.Count - 1) { zatenvar += "          # POPCYCLE_GROUP_BEACHFOLK\r\n"; } }
-            for (i = 0; i < parkfolk.Count; i++) { zatenvar += parkfolk[i].ToString(); if (i != parkfolk.Count - 1) zatenvar += ","; if (i == parkfolk.Count - 1) { zatenvar += "          # POPCYCLE_GROUP_PARKFOLK\r\n"; } }
+            for (i=0 ; i < workers.Count; i++) { content += workers[i].ToString(); if (i != workers.Count - 1) content += ","; if (i == workers.Count - 1) { content += "          # POPCYCLE_GROUP_WORKERS\r\n"; } }
+            for (i = 0; i < business.Count; i++) { content += business[i].ToString(); if (i != business.Count - 1) content += ","; if (i == business.Count - 1) { content += "          # POPCYCLE_GROUP_BUSINESS\r\n"; } }
+            for (i = 0; i < clubbers.Count; i++) { content += clubbers[i].ToString(); if (i != clubbers.Count - 1) content += ","; if (i == clubbers.Count - 1) { content += "          # POPCYCLE_GROUP_CLUBBERS\r\n"; } }
+            for (i = 0; i < farmers.Count; i++) { content += farmers[i].ToString(); if (i != farmers.Count - 1) content += ","; if (i == farmers.Count - 1) { content += "          # POPCYCLE_GROUP_FARMERS\r\n"; } }
+            for (i = 0; i < beachfolk.Count; i++) { content += beachfolk[i].ToString(); if (i != beachfolk.Count - 1) content += ","; if (i == beachfolk.Count - 1) { content += "          # POPCYCLE_GROUP_BEACHFOLK\r\n"; } }
+            for (i = 0; i < parkfolk.Count; i++) { content += parkfolk[i].ToString(); if (i != parkfolk.Count - 1) content += ","; if (i == parkfolk.Count - 1) { content += "          # POPCYCLE_GROUP_PARKFOLK\r\n"; } }
             // The after-park-folk text sits between the PARKFOLK and CRIMINALS lines. Moving this
             // statement changes where that block lands in the file.
-            zatenvar += this.apf.Text+"\r\n";
-            for (i = 0; i < criminals.Count; i++) { zatenvar += criminals[i].ToString(); if (i != criminals.Count - 1) zatenvar += ","; if (i == criminals.Count - 1) { zatenvar += "          # POPCYCLE_GROUP_CRIMINALS\r\n"; } }
-            for (i = 0; i < golfers.Count; i++) { zatenvar += golfers[i].ToString(); if (i != golfers.Count - 1) zatenvar += ","; if (i == golfers.Count - 1) { zatenvar += "          # POPCYCLE_GROUP_GOLFERS\r\n"; } }
-            for (i = 0; i < servants.Count; i++) { zatenvar += servants[i].ToString(); if (i != servants.Count - 1) zatenvar += ","; if (i == servants.Count - 1) { zatenvar += "          # POPCYCLE_GROUP_SERVANTS\r\n"; } }
-            for (i = 0; i < aircrew.Count; i++) { zatenvar += aircrew[i].ToString(); if (i != aircrew.Count - 1) zatenvar += ","; if (i == aircrew.Count - 1) { zatenvar += "          # POPCYCLE_GROUP_AIRCREW\r\n"; } }
-            for (i = 0; i < entertainers.Count; i++) { zatenvar += entertainers[i].ToString(); if (i != entertainers.Count - 1) zatenvar += ","; if (i == entertainers.Count - 1) { zatenvar += "          # POPCYCLE_GROUP_ENTERTAINERS\r\n"; } }
+            content += this.apf.Text+"\r\n";
+            for (i = 0; i < criminals.Count; i++) { content += criminals[i].ToString(); if (i != criminals.Count - 1) content += ","; if (i == criminals.Count - 1) { content += "          # POPCYCLE_GROUP_CRIMINALS\r\n"; } }
+            for (i = 0; i < golfers.Count; i++) { content += golfers[i].ToString(); if (i != golfers.Count - 1) content += ","; if (i == golfers.Count - 1) { content += "          # POPCYCLE_GROUP_GOLFERS\r\n"; } }
+            for (i = 0; i < servants.Count; i++) { content += servants[i].ToString(); if (i != servants.Count - 1) content += ","; if (i == servants.Count - 1) { content += "          # POPCYCLE_GROUP_SERVANTS\r\n"; } }
+            for (i = 0; i < aircrew.Count; i++) { content += aircrew[i].ToString(); if (i != aircrew.Count - 1) content += ","; if (i == aircrew.Count - 1) { content += "          # POPCYCLE_GROUP_AIRCREW\r\n"; } }
+            for (i = 0; i < entertainers.Count; i++) { content += entertainers[i].ToString(); if (i != entertainers.Count - 1) content += ","; if (i == entertainers.Count - 1) { content += "          # POPCYCLE_GROUP_ENTERTAINERS\r\n"; } }
 
-            for (i = 0; i < townfact.Count; i++) { zatenvar += townfact[i].ToString(); if (i != townfact.Count - 1) zatenvar += ","; if (i == townfact.Count - 1) { zatenvar += "          # POPCYCLE_GROUP_OUT_OF_TOWN_FACTORY\r\n"; } }
-            for (i = 0; i < desertfolk.Count; i++) { zatenvar += desertfolk[i].ToString(); if (i != desertfolk.Count - 1) zatenvar += ","; if (i == desertfolk.Count - 1) { zatenvar += "          # POPCYCLE_GROUP_DESERT_FOLK\r\n"; } }
-            for (i = 0; i < aircrunwy.Count; i++) { zatenvar += aircrunwy[i].ToString(); if (i != aircrunwy.Count - 1) zatenvar += ","; if (i == aircrunwy.Count - 1) { zatenvar += "          # POPCYCLE_GROUP_AIRCREW_RUNWAY\r\n"; } }
-            for (i = 0; i < ballas.Count; i++) { zatenvar += ballas[i].ToString(); if (i != ballas.Count - 1) zatenvar += ","; if (i == ballas.Count - 1) { zatenvar += "          # Gang 1 (BALLAS - BLACK)\r\n"; } }
-            for (i = 0; i < grove.Count; i++) { zatenvar += grove[i].ToString(); if (i != grove.Count - 1) zatenvar += ","; if (i == grove.Count - 1) { zatenvar += "          # Gang 2 (FAMILIES - PLAYER - BLACK)\r\n"; } }
-            for (i = 0; i < vagos.Count; i++) { zatenvar += vagos[i].ToString(); if (i != vagos.Count - 1) zatenvar += ","; if (i == vagos.Count - 1) { zatenvar += "          # Gang 3 (LSV - MEX)\r\n"; } }
-            for (i = 0; i < rifa.Count; i++) { zatenvar += rifa[i].ToString(); if (i != rifa.Count - 1) zatenvar += ","; if (i == rifa.Count - 1) { zatenvar += "          # Gang 4 (SFR - MEX)\r\n"; } }
-            for (i = 0; i < danang.Count; i++) { zatenvar += danang[i].ToString(); if (i != danang.Count - 1) zatenvar += ","; if (i == danang.Count - 1) { zatenvar += "          # Gang 5 (DNB - VIETS)\r\n"; } }
-            for (i = 0; i < italmaf.Count; i++) { zatenvar += italmaf[i].ToString(); if (i != italmaf.Count - 1) zatenvar += ","; if (i == italmaf.Count - 1) { zatenvar += "          # Gang 6 (ITALIAN MAFIA)\r\n"; } }
-            for (i = 0; i < triads.Count; i++) { zatenvar += triads[i].ToString(); if (i != triads.Count - 1) zatenvar += ","; if (i == triads.Count - 1) { zatenvar += "          # Gang 7 (TRIAD)\r\n"; } }
-            for (i = 0; i < aztecas.Count; i++) { zatenvar += aztecas[i].ToString(); if (i != aztecas.Count - 1) zatenvar += ","; if (i == aztecas.Count - 1) { zatenvar += "          # Gang 8 (VLA - MEX)\r\n"; } }
-            for (i = 0; i < cht_shit.Count; i++) { zatenvar += cht_shit[i].ToString(); if (i != cht_shit.Count - 1) zatenvar += ","; if (i == cht_shit.Count - 1) { zatenvar += "          # Cheat1 (shit cars)\r\n"; } }
-            for (i = 0; i < cht_fst.Count; i++) { zatenvar += cht_fst[i].ToString(); if (i != cht_fst.Count - 1) zatenvar += ","; if (i == cht_fst.Count - 1) { zatenvar += "          # Cheat2 (fast cars)\r\n"; } }
-            for (i = 0; i < cht_ninja.Count; i++) { zatenvar += cht_ninja[i].ToString(); if (i != cht_ninja.Count - 1) zatenvar += ","; if (i == cht_ninja.Count - 1) { zatenvar += "          # Cheat3 (ninja)\r\n"; } }
-            for (i = 0; i < cht_funhouse.Count; i++) { zatenvar += cht_funhouse[i].ToString(); if (i != cht_funhouse.Count - 1) zatenvar += ","; if (i == cht_funhouse.Count - 1) { zatenvar += "          # Cheat4 (funhouse)\r\n"; } }
+            for (i = 0; i < townfact.Count; i++) { content += townfact[i].ToString(); if (i != townfact.Count - 1) content += ","; if (i == townfact.Count - 1) { content += "          # POPCYCLE_GROUP_OUT_OF_TOWN_FACTORY\r\n"; } }
+            for (i = 0; i < desertfolk.Count; i++) { content += desertfolk[i].ToString(); if (i != desertfolk.Count - 1) content += ","; if (i == desertfolk.Count - 1) { content += "          # POPCYCLE_GROUP_DESERT_FOLK\r\n"; } }
+            for (i = 0; i < aircrunwy.Count; i++) { content += aircrunwy[i].ToString(); if (i != aircrunwy.Count - 1) content += ","; if (i == aircrunwy.Count - 1) { content += "          # POPCYCLE_GROUP_AIRCREW_RUNWAY\r\n"; } }
+            for (i = 0; i < ballas.Count; i++) { content += ballas[i].ToString(); if (i != ballas.Count - 1) content += ","; if (i == ballas.Count - 1) { content += "          # Gang 1 (BALLAS - BLACK)\r\n"; } }
+            for (i = 0; i < grove.Count; i++) { content += grove[i].ToString(); if (i != grove.Count - 1) content += ","; if (i == grove.Count - 1) { content += "          # Gang 2 (FAMILIES - PLAYER - BLACK)\r\n"; } }
+            for (i = 0; i < vagos.Count; i++) { content += vagos[i].ToString(); if (i != vagos.Count - 1) content += ","; if (i == vagos.Count - 1) { content += "          # Gang 3 (LSV - MEX)\r\n"; } }
+            for (i = 0; i < rifa.Count; i++) { content += rifa[i].ToString(); if (i != rifa.Count - 1) content += ","; if (i == rifa.Count - 1) { content += "          # Gang 4 (SFR - MEX)\r\n"; } }
+            for (i = 0; i < danang.Count; i++) { content += danang[i].ToString(); if (i != danang.Count - 1) content += ","; if (i == danang.Count - 1) { content += "          # Gang 5 (DNB - VIETS)\r\n"; } }
+            for (i = 0; i < italmaf.Count; i++) { content += italmaf[i].ToString(); if (i != italmaf.Count - 1) content += ","; if (i == italmaf.Count - 1) { content += "          # Gang 6 (ITALIAN MAFIA)\r\n"; } }
+            for (i = 0; i < triads.Count; i++) { content += triads[i].ToString(); if (i != triads.Count - 1) content += ","; if (i == triads.Count - 1) { content += "          # Gang 7 (TRIAD)\r\n"; } }
+            for (i = 0; i < aztecas.Count; i++) { content += aztecas[i].ToString(); if (i != aztecas.Count - 1) content += ","; if (i == aztecas.Count - 1) { content += "          # Gang 8 (VLA - MEX)\r\n"; } }
+            for (i = 0; i < cht_shit.Count; i++) { content += cht_shit[i].ToString(); if (i != cht_shit.Count - 1) content += ","; if (i == cht_shit.Count - 1) { content += "          # Cheat1 (shit cars)\r\n"; } }
+            for (i = 0; i < cht_fst.Count; i++) { content += cht_fst[i].ToString(); if (i != cht_fst.Count - 1) content += ","; if (i == cht_fst.Count - 1) { content += "          # Cheat2 (fast cars)\r\n"; } }
+            for (i = 0; i < cht_ninja.Count; i++) { content += cht_ninja[i].ToString(); if (i != cht_ninja.Count - 1) content += ","; if (i == cht_ninja.Count - 1) { content += "          # Cheat3 (ninja)\r\n"; } }
+            for (i = 0; i < cht_funhouse.Count; i++) { content += cht_funhouse[i].ToString(); if (i != cht_funhouse.Count - 1) content += ","; if (i == cht_funhouse.Count - 1) { content += "          # Cheat4 (funhouse)\r\n"; } }
 
             // FileMode.Create truncates the existing file before writing. The new content is built
             // in full first, so the file is only opened once there is something to write.
             fs = new FileStream(filepath, FileMode.Create, FileAccess.Write);
             sw = new StreamWriter(fs);
-            sw.Write(zatenvar);
+            sw.Write(content);
             sw.Close();
             fs.Close();
         }
