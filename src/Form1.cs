@@ -26,8 +26,6 @@ namespace Gta_Sa_Gangcars
         /// folder.
         /// </summary>
         String filepath;
-        string zatenvar ;
-        string eminmisin ;
         Int32 line;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.ComboBox grplst;
