@@ -26,7 +26,7 @@ namespace Gta_Sa_Gangcars
         /// folder.
         /// </summary>
         String filepath;
-        Int32 line;
+        Int32 lineCount;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.ComboBox grplst;
         private System.Windows.Forms.GroupBox groupBox2;
@@ -109,12 +109,11 @@ namespace Gta_Sa_Gangcars
             // order matters because the last-entry trim runs when the funhouse line is reached.
             fs = new System.IO.FileStream(filepath, System.IO.FileMode.Open, System.IO.FileAccess.Read);
             this.sr = new System.IO.StreamReader(fs);
-            String line1;
+            String line;
             try
             {
-                // line counts the lines read.
-                while ((line1 = sr.ReadLine()) != null)
-                { this.line++; get_group(line1); }
+                while ((line = sr.ReadLine()) != null)
+                { this.lineCount++; get_group(line); }
             }
             finally
             {
