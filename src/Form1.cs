@@ -88,12 +88,12 @@ namespace Gta_Sa_Gangcars
                     BringToFront();
                     if (FBD.ShowDialog() == DialogResult.OK)
                     {
-                        if (File.Exists(FBD.SelectedPath.ToString() + @"//data//cargrp.dat"))
+                        if (File.Exists(FBD.SelectedPath + @"//data//cargrp.dat"))
                         {
                             // The path is saved before use, so the next start goes straight to
                             // loading this file.
-                            Interaction.SaveSetting("GtaSaCarGroup", "settings", "filepath", FBD.SelectedPath.ToString() + @"//data//cargrp.dat");
-                            filepath = FBD.SelectedPath.ToString() + @"//data//cargrp.dat";
+                            Interaction.SaveSetting("GtaSaCarGroup", "settings", "filepath", FBD.SelectedPath + @"//data//cargrp.dat");
+                            filepath = FBD.SelectedPath + @"//data//cargrp.dat";
 
                         }
                         else
