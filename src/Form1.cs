@@ -170,7 +170,7 @@ namespace Gta_Sa_Gangcars
         /// </summary>
         public void get_group(String line)
         {
-            String[] splitted = new String[2];
+            String[] splitted;
             if (line.IndexOf("# POPCYCLE_GROUP_WORKERS") != -1)
             {
                 splitted = line.Split(Convert.ToChar("#"));
