@@ -604,10 +604,10 @@ namespace Gta_Sa_Gangcars
                 // the next entry slides into the selection. Example: with 5 items, deleting index
                 // 2 leaves 4 and reselects index 2 (the old index 3). Deleting index 4 leaves 4
                 // items, and nothing is selected.
-                int a = carlst.SelectedIndex;
-                carlst.Items.RemoveAt(a);
-                if(!(carlst.Items.Count<a+1))
-                carlst.SelectedIndex = a;
+                int index = carlst.SelectedIndex;
+                carlst.Items.RemoveAt(index);
+                if (index < carlst.Items.Count)
+                carlst.SelectedIndex = index;
             }
         }
         /// <summary>
