@@ -702,7 +702,7 @@ namespace Gta_Sa_Gangcars
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
 
-            if(ischanged==true)
+            if(ischanged)
             {
                 if (MessageBox.Show("Save Changes?", "Save Changes", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
